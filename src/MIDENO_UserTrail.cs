@@ -17,7 +17,7 @@ namespace Business.Entities
         private string action;
         private string actionDate;
         private string requiredID;
-        private string editID;
+        private string editTitle;
         private List<string> oldValueList;
         private List<string> newValueList;
         private string oldValue;
@@ -65,8 +65,8 @@ namespace Business.Entities
         }
         public string EditTitle
         {
-            get { return editID; }
-            set { editID = value; }
+            get { return editTitle; }
+            set { editTitle = value; }
         }
 
         public string SessionID
@@ -101,7 +101,7 @@ namespace Business.Entities
         }
         /// <summary>
         /// A pair found in both lists is unchanged and is dropped from both. With old {"A-1","B-2"}
-        /// and new {"A-1","B-3"}, OldValue becomes "editID,B-2" and NewValue becomes "editID,B-3".
+        /// and new {"A-1","B-3"}, OldValue becomes "editTitle,B-2" and NewValue becomes "editTitle,B-3".
         /// </summary>
         public void validateValue()
         {
@@ -147,8 +147,8 @@ namespace Business.Entities
 
                 // The edit title is always put first; if every pair was dropped, the result is the
                 // title followed by a bare comma.
-                oldValue = editID + "," + oldValue;
-                newValue = editID + "," + newValue;
+                oldValue = editTitle + "," + oldValue;
+                newValue = editTitle + "," + newValue;
             }
             catch (Exception ex)
             {
@@ -192,7 +192,7 @@ namespace Business.Entities
         public void resetTrail()
         {
             RequiredID = string.Empty;
-            editID = string.Empty;
+            editTitle = string.Empty;
             action = string.Empty;
             oldValue = string.Empty;
             newValue = string.Empty;
