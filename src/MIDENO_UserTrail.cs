@@ -101,20 +101,21 @@ namespace Business.Entities
         }
         /// <summary>
         /// A pair found in both lists is unchanged and is dropped from both. With old {"A-1","B-2"}
-        /// and new {"A-1","B-3"}, OldValue becomes "editTitle,B-2" and NewValue becomes "editTitle,B-3".
+        /// and new {"A-1","B-3"}, OldValue becomes "editTitle,B-2" and NewValue becomes
+        /// "editTitle,B-3".
         /// </summary>
         public void validateValue()
         {
             try
             {
                 List<string> deleteValue = new List<string>();
-                foreach (string oldValue in oldValueList)
+                foreach (string oldPair in oldValueList)
                 {
-                    foreach (string newValue in newValueList)
+                    foreach (string newPair in newValueList)
                     {
-                        if (oldValue == newValue)
+                        if (oldPair == newPair)
                         {
-                            deleteValue.Add(oldValue);
+                            deleteValue.Add(oldPair);
                             // The break records each old pair at most once, even if the same pair
                             // appears in the new list more than once.
                             break;
@@ -134,14 +135,14 @@ namespace Business.Entities
                 oldValue = "";
                 newValue = "";
 
-                foreach (string temp in oldValueList)
+                foreach (string pair in oldValueList)
                 {
-                    oldValue += temp + ",";
+                    oldValue += pair + ",";
                 }
                 oldValue = oldValue.TrimEnd(',');
-                foreach (string temp in newValueList)
+                foreach (string pair in newValueList)
                 {
-                    newValue += temp + ",";
+                    newValue += pair + ",";
                 }
                 newValue = newValue.TrimEnd(',');
 
